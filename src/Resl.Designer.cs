@@ -35,6 +35,7 @@ namespace Biorhythm_Group
 		private System.Windows.Forms.PrintPreviewDialog _PrintPreviewDialog1;
 		private System.Windows.Forms.Button _Button2;
 		private System.Windows.Forms.PageSetupDialog _PageSetupDialog1;
+		private System.Windows.Forms.Button _Button3;
 		private int[] ep;
 		private int[] ee;
 		private int[] ei;
@@ -91,6 +92,7 @@ namespace Biorhythm_Group
 			this.GroupBox1 = new System.Windows.Forms.GroupBox();
 			this.Button1 = new System.Windows.Forms.Button();
 			this.Button2 = new System.Windows.Forms.Button();
+			this.Button3 = new System.Windows.Forms.Button();
 			this.Label1 = new System.Windows.Forms.Label();
 			this.PrintDocument1 = new System.Drawing.Printing.PrintDocument();
 			this.PrintDialog1 = new System.Windows.Forms.PrintDialog();
@@ -224,6 +226,7 @@ namespace Biorhythm_Group
 			//GroupBox1
 			this.GroupBox1.Controls.Add(this.Button1);
 			this.GroupBox1.Controls.Add(this.Button2);
+			this.GroupBox1.Controls.Add(this.Button3);
 			this.GroupBox1.Controls.Add(this.Label1);
 			this.GroupBox1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.GroupBox1.Location = new System.Drawing.Point(0, 353);
@@ -247,6 +250,14 @@ namespace Biorhythm_Group
 			this.Button2.TabIndex = 3;
 			this.Button2.Text = "چاپ";
 			this.Button2.UseVisualStyleBackColor = true;
+			//Button3
+			this.Button3.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(178));
+			this.Button3.Location = new System.Drawing.Point(158, 13);
+			this.Button3.Name = "Button3";
+			this.Button3.Size = new System.Drawing.Size(75, 23);
+			this.Button3.TabIndex = 1;
+			this.Button3.Text = "تنظيم صفحه";
+			this.Button3.UseVisualStyleBackColor = true;
 			//Label1
 			this.Label1.AutoSize = true;
 			this.Label1.Dock = System.Windows.Forms.DockStyle.Right;
@@ -555,6 +566,28 @@ namespace Biorhythm_Group
 				_PageSetupDialog1 = value;
 			}
 		}
+		
+		internal virtual System.Windows.Forms.Button Button3
+		{
+			get
+			{
+				return _Button3;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button3_Click;
+				if (_Button3 != null)
+				{
+					_Button3.Click -= handler;
+				}
+				_Button3 = value;
+				if (_Button3 != null)
+				{
+					_Button3.Click += handler;
+				}
+			}
+		}
 		public int CurRow;
 
 		private void Resl_Load(object sender, EventArgs e)
@@ -657,7 +690,7 @@ namespace Biorhythm_Group
 		private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
 		{
 			PrintDocument1.DefaultPageSettings.Landscape = true;
-			Rectangle titleRect = new Rectangle(30, 30, checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PrintableArea.Height)), 40);
+			Rectangle titleRect = new Rectangle(30, 30, checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PaperSize.Height)), 40);
 			StringFormat format = new StringFormat
 			{
 				FormatFlags = StringFormatFlags.DirectionRightToLeft,
@@ -666,7 +699,7 @@ namespace Biorhythm_Group
 			};
 			Font font = new Font("Tahoma", 7f);
 			int nameWidth = 150;
-			int dayWidth = checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PrintableArea.Height) - nameWidth - 50) / 7;
+			int dayWidth = checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PaperSize.Height) - nameWidth - 50) / 7;
 			e.Graphics.DrawString(Label1.Text, font, Brushes.Black, titleRect, format);
 			int x = 50;
 			int y = 80;
@@ -738,8 +771,8 @@ namespace Biorhythm_Group
 			PrintDocument1.OriginAtMargins = true;
 			PrintDocument1.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
 			pages = new Dictionary<int, pageDetails>();
-			int maxWidth = checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PrintableArea.Height) - 40);
-			int maxHeight = checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PrintableArea.Width) - 80 + Label1.Height);
+			int maxWidth = checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PaperSize.Height) - 40);
+			int maxHeight = checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PaperSize.Width) - 80 + Label1.Height);
 			int pageIndex = 0;
 			pages.Add(pageIndex, new pageDetails());
 			int columnCount = 0;
