@@ -25,6 +25,13 @@ namespace Biorhythm_Group.Tests
 			return string.Format("{0} ({1:0000}/{2:00}/{3:00})", name, calendar.GetYear(birth), calendar.GetMonth(birth), calendar.GetDayOfMonth(birth));
 		}
 
+		// Ali and Sara, born 7 and 21 days ago, in Form1's list.
+		protected static void AddTwoPeople()
+		{
+			Form1.CheckedListBox1.Items.Add(Person("Ali", 7));
+			Form1.CheckedListBox1.Items.Add(Person("Sara", 21));
+		}
+
 		// Runs open; every modal window it shows is handed to read, then closed.
 		protected static void CloseEachDialog(Action open, Action<Form> read)
 		{

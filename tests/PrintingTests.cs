@@ -13,8 +13,7 @@ namespace Biorhythm_Group.Tests
 	{
 		private Resl ReslWithTwoPeople()
 		{
-			Form1.CheckedListBox1.Items.Add(Person("Ali", 7));
-			Form1.CheckedListBox1.Items.Add(Person("Sara", 21));
+			AddTwoPeople();
 			Resl resl = My.MyProject.Forms.Resl;
 			resl.Show();
 			return resl;

@@ -32,8 +32,7 @@ namespace Biorhythm_Group.Tests
 		[Fact]
 		public void ResultsShowEachPersonsWeek()
 		{
-			Form1.CheckedListBox1.Items.Add(Person("Ali", 7));
-			Form1.CheckedListBox1.Items.Add(Person("Sara", 21));
+			AddTwoPeople();
 			string[][] rows = null;
 			string[] headers = null;
 			Form1.Show();
@@ -88,8 +87,7 @@ namespace Biorhythm_Group.Tests
 		[Fact]
 		public void ChartShowsTheClickedRow()
 		{
-			Form1.CheckedListBox1.Items.Add(Person("Ali", 7));
-			Form1.CheckedListBox1.Items.Add(Person("Sara", 21));
+			AddTwoPeople();
 			Resl resl = My.MyProject.Forms.Resl;
 			resl.Show();
 			MethodInfo click = typeof(Resl).GetMethod("DataGridView1_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
