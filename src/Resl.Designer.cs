@@ -604,7 +604,7 @@ namespace Biorhythm_Group
 					string year = Strings.Trim(Strings.Mid(date, 1, 4));
 					string month = Strings.Trim(Strings.Mid(date, 6, 2));
 					string day = Strings.Trim(Strings.Mid(date, 9, 2));
-					if (Conversions.ToInteger(year) < 1300 | Conversions.ToInteger(year) > 1500 | Conversions.ToInteger(month) < 1 | Conversions.ToInteger(month) > 12 | Conversions.ToInteger(day) < 1 | Conversions.ToInteger(day) > 31)
+					if (Conversions.ToInteger(year) < 1300 | Conversions.ToInteger(year) > 1500 | Conversions.ToInteger(month) < 1 | Conversions.ToInteger(month) > 12 | Conversions.ToInteger(day) < 1 || Conversions.ToInteger(day) > new PersianCalendar().GetDaysInMonth(Conversions.ToInteger(year), Conversions.ToInteger(month)))
 					{
 						Interaction.MsgBox("Date is out of range!", MsgBoxStyle.OkOnly, null);
 						return;
@@ -707,20 +707,20 @@ namespace Biorhythm_Group
 			{
 				Rectangle cell;
 				y = titleRect.Bottom;
-				for (int col = pages[pageNo].startCol + pages[pageNo].columns - 2; col >= pages[pageNo].startCol; col--)
+				for (int col = Math.Min(pages[pageNo].startCol + pages[pageNo].columns - 1, DataGridView1.Columns.Count - 2); col >= pages[pageNo].startCol; col--)
 				{
 					int width = col == 0 ? nameWidth : dayWidth;
 					cell = new Rectangle(x, y, width, DataGridView1.ColumnHeadersHeight);
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), cell);
+					e.Graphics.FillRectangle(SystemBrushes.ControlLight, cell);
 					e.Graphics.DrawRectangle(Pens.Black, cell);
 					e.Graphics.DrawString(DataGridView1.Columns[col].HeaderCell.Value.ToString(), font, Brushes.Black, cell, format);
 					x += width;
 				}
 				y = titleRect.Bottom + DataGridView1.ColumnHeadersHeight;
-				for (int row = pages[pageNo].startRow; row <= pages[pageNo].startRow + pages[pageNo].rows; row++)
+				for (int row = pages[pageNo].startRow; row < pages[pageNo].startRow + pages[pageNo].rows; row++)
 				{
 					x = 50;
-					for (int col = pages[pageNo].startCol + pages[pageNo].columns - 2; col >= pages[pageNo].startCol; col--)
+					for (int col = Math.Min(pages[pageNo].startCol + pages[pageNo].columns - 1, DataGridView1.Columns.Count - 2); col >= pages[pageNo].startCol; col--)
 					{
 						int width = col == 0 ? nameWidth : dayWidth;
 						cell = new Rectangle(x, y, width, DataGridView1.Rows[row].Height);
@@ -738,6 +738,8 @@ namespace Biorhythm_Group
 				}
 				printPageIndex = 0;
 			}
+			font.Dispose();
+			format.Dispose();
 		}
 
 		private void Button1_Click(object sender, EventArgs e)
@@ -801,7 +803,7 @@ namespace Biorhythm_Group
 			pageIndex = 0;
 			int rowCount = 0;
 			int height = DataGridView1.ColumnHeadersHeight;
-			for (int row = 0; row <= DataGridView1.Rows.Count - 2; row++)
+			for (int row = 0; row <= DataGridView1.Rows.Count - 1; row++)
 			{
 				if (height + DataGridView1.Rows[row].Height < maxHeight)
 				{
@@ -841,7 +843,7 @@ namespace Biorhythm_Group
 					height = DataGridView1.ColumnHeadersHeight + DataGridView1.Rows[row].Height;
 					rowCount = 1;
 				}
-				if (row == DataGridView1.Rows.Count - 2)
+				if (row == DataGridView1.Rows.Count - 1)
 				{
 					for (int across = 0; across <= maxPagesWide - 1; across++)
 					{

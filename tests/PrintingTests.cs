@@ -27,25 +27,53 @@ namespace Biorhythm_Group.Tests
 			CloseEachDialog(resl.Button1.PerformClick, dialog => preview = dialog);
 			Assert.Same(resl.PrintPreviewDialog1, preview);
 
+			Bitmap picture = Assert.Single(PreviewPages(resl));
+			int dark = 0;
+			for (int x = 0; x < picture.Width; x++)
+			{
+				for (int y = 0; y < picture.Height; y++)
+				{
+					if (picture.GetPixel(x, y).GetBrightness() < 0.5f)
+					{
+						dark++;
+					}
+				}
+			}
+			Assert.True(dark > 1000, dark + " dark pixels");
+		}
+
+		[Fact]
+		public void PreviewOfAnEmptyTableDrawsOnePage()
+		{
+			Resl resl = My.MyProject.Forms.Resl;
+			resl.Show();
+			Assert.Single(PreviewPages(resl));
+		}
+
+		[Fact]
+		public void NarrowPaperPrintsEachDayOnSomePage()
+		{
+			Resl resl = ReslWithTwoPeople();
+			resl.PrintDocument1.DefaultPageSettings.PaperSize = new PaperSize("A5", 583, 827);
+			Bitmap[] pages = PreviewPages(resl);
+			Assert.True(pages.Length > 1, pages.Length + " pages");
+			Assert.Equal(8, pages.Sum(HeaderCells));
+		}
+
+		private static Bitmap[] PreviewPages(Resl resl)
+		{
 			PreviewPrintController controller = new PreviewPrintController();
 			resl.PrintDocument1.PrintController = controller;
 			resl.PrintDocument1.Print();
-			PreviewPageInfo page = Assert.Single(controller.GetPreviewPageInfo());
-			using (Bitmap picture = new Bitmap(page.Image))
-			{
-				int dark = 0;
-				for (int x = 0; x < picture.Width; x++)
-				{
-					for (int y = 0; y < picture.Height; y++)
-					{
-						if (picture.GetPixel(x, y).GetBrightness() < 0.5f)
-						{
-							dark++;
-						}
-					}
-				}
-				Assert.True(dark > 1000, dark + " dark pixels");
-			}
+			return controller.GetPreviewPageInfo().Select(page => new Bitmap(page.Image)).ToArray();
+		}
+
+		// The header cells along the top of the table on a printed page.
+		private static int HeaderCells(Bitmap page)
+		{
+			int light = SystemColors.ControlLight.ToArgb();
+			int top = Enumerable.Range(0, page.Height).First(y => Enumerable.Range(0, page.Width).Any(x => page.GetPixel(x, y).ToArgb() == light));
+			return Enumerable.Range(1, page.Width - 1).Count(x => page.GetPixel(x, top + 2).ToArgb() == light && page.GetPixel(x - 1, top + 2).ToArgb() != light);
 		}
 
 		[Fact]

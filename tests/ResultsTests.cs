@@ -49,11 +49,14 @@ namespace Biorhythm_Group.Tests
 			Assert.Equal(Enumerable.Range(0, 7).Select(offset => DateTime.Now.AddDays(offset)).Select(day => calendar.GetYear(day) + "/" + calendar.GetMonth(day) + "/" + calendar.GetDayOfMonth(day)), headers);
 		}
 
-		[Fact]
-		public void YearOutOfRangeStopsTheList()
+		// A year outside 1300-1500, or a day past the end of its Persian month.
+		[Theory]
+		[InlineData("Old (1250/01/01)")]
+		[InlineData("Late (1370/07/31)")]
+		public void DateOutOfRangeStopsTheList(string outOfRange)
 		{
 			Form1.CheckedListBox1.Items.Add(Person("Ali", 7));
-			Form1.CheckedListBox1.Items.Add("Old (1250/01/01)");
+			Form1.CheckedListBox1.Items.Add(outOfRange);
 			Form1.CheckedListBox1.Items.Add(Person("Sara", 21));
 			bool warned = false;
 			string[] names = null;
