@@ -27,19 +27,21 @@ namespace Biorhythm_Group.Tests
 			CloseEachDialog(resl.Button1.PerformClick, dialog => preview = dialog);
 			Assert.Same(resl.PrintPreviewDialog1, preview);
 
-			Bitmap picture = Assert.Single(PreviewPages(resl));
-			int dark = 0;
-			for (int x = 0; x < picture.Width; x++)
+			using (Bitmap picture = Assert.Single(PreviewPages(resl)))
 			{
-				for (int y = 0; y < picture.Height; y++)
+				int dark = 0;
+				for (int x = 0; x < picture.Width; x++)
 				{
-					if (picture.GetPixel(x, y).GetBrightness() < 0.5f)
+					for (int y = 0; y < picture.Height; y++)
 					{
-						dark++;
+						if (picture.GetPixel(x, y).GetBrightness() < 0.5f)
+						{
+							dark++;
+						}
 					}
 				}
+				Assert.True(dark > 1000, dark + " dark pixels");
 			}
-			Assert.True(dark > 1000, dark + " dark pixels");
 		}
 
 		[Fact]
