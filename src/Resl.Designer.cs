@@ -47,9 +47,9 @@ namespace Biorhythm_Group
 		public Resl()
 		{
 			Load += Resl_Load;
-			ep = new int[(8 - 1) + 1];
-			ee = new int[(8 - 1) + 1];
-			ei = new int[(8 - 1) + 1];
+			ep = new int[8];
+			ee = new int[8];
+			ei = new int[8];
 			CurRow = 0;
 			InitializeComponent();
 		}
