@@ -690,7 +690,7 @@ namespace Biorhythm_Group
 		private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
 		{
 			PrintDocument1.DefaultPageSettings.Landscape = true;
-			Rectangle titleRect = new Rectangle(30, 30, checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PaperSize.Height)), 40);
+			Rectangle titleRect = new Rectangle(30, 30, PrintDocument1.DefaultPageSettings.PaperSize.Height, 40);
 			StringFormat format = new StringFormat
 			{
 				FormatFlags = StringFormatFlags.DirectionRightToLeft,
@@ -699,7 +699,7 @@ namespace Biorhythm_Group
 			};
 			Font font = new Font("Tahoma", 7f);
 			int nameWidth = 150;
-			int dayWidth = checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PaperSize.Height) - nameWidth - 50) / 7;
+			int dayWidth = (PrintDocument1.DefaultPageSettings.PaperSize.Height - nameWidth - 50) / 7;
 			e.Graphics.DrawString(Label1.Text, font, Brushes.Black, titleRect, format);
 			int x = 50;
 			int y = 80;
@@ -773,8 +773,8 @@ namespace Biorhythm_Group
 			PrintDocument1.OriginAtMargins = true;
 			PrintDocument1.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
 			pages = new Dictionary<int, pageDetails>();
-			int maxWidth = checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PaperSize.Height) - 40);
-			int maxHeight = checked((int)Math.Round((double)PrintDocument1.DefaultPageSettings.PaperSize.Width) - 80 + Label1.Height);
+			int maxWidth = PrintDocument1.DefaultPageSettings.PaperSize.Height - 40;
+			int maxHeight = PrintDocument1.DefaultPageSettings.PaperSize.Width - 80 + Label1.Height;
 			int pageIndex = 0;
 			pages.Add(pageIndex, new pageDetails());
 			int columnCount = 0;
