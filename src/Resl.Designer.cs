@@ -873,7 +873,7 @@ namespace Biorhythm_Group
 		private void DataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
 			DataGridView grid = (DataGridView)sender;
-			if (grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn && !(e.RowIndex < 0))
+			if (grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn && e.RowIndex >= 0)
 			{
 				CurRow = e.RowIndex;
 				My.MyProject.Forms.Chart.ShowDialog(this);
