@@ -234,8 +234,7 @@ namespace Biorhythm_Group
 			string name = Strings.Trim(TextBox1.Text);
 			if (name == "" | !MaskedTextBox1.MaskCompleted)
 			{
-				string message = "!نام و تاريخ تولد را كامل وارد كنيد";
-				MessageBox.Show(message, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+				MessageBox.Show("!نام و تاريخ تولد را كامل وارد كنيد", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 				return;
 			}
 			CheckedListBox1.Items.Add(name + " (" + MaskedTextBox1.Text + ")");

@@ -621,8 +621,7 @@ namespace Biorhythm_Group
 				}
 				else
 				{
-					string message = "!نرم\u200Cافزار به دليل نادرستي اطلاعات قادر به محاسبه نيست";
-					MessageBox.Show(message, "", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+					MessageBox.Show("!نرم\u200Cافزار به دليل نادرستي اطلاعات قادر به محاسبه نيست", "", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 				}
 			}
 		}
