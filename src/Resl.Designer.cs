@@ -642,13 +642,13 @@ namespace Biorhythm_Group
 			return value > 0 ? "˄" : "˅";
 		}
 
-		public void CountPrcnt(int mds)
+		public void CountPrcnt(int days)
 		{
 			for (int offset = 0; offset <= 6; offset++)
 			{
-				ep[offset] = checked((int)Math.Round(Prcnt(mds + offset, 23)));
-				ee[offset] = checked((int)Math.Round(Prcnt(mds + offset, 28)));
-				ei[offset] = checked((int)Math.Round(Prcnt(mds + offset, 33)));
+				ep[offset] = checked((int)Math.Round(Prcnt(days + offset, 23)));
+				ee[offset] = checked((int)Math.Round(Prcnt(days + offset, 28)));
+				ei[offset] = checked((int)Math.Round(Prcnt(days + offset, 33)));
 			}
 		}
 
