@@ -96,7 +96,7 @@ namespace Biorhythm_Group.Tests
 			MethodInfo click = typeof(Resl).GetMethod("DataGridView1_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
 			string title = null;
 			bool[] drawn = null;
-			CloseEachDialog(() => click.Invoke(resl, new object[] { resl.DataGridView1, new DataGridViewCellEventArgs(8, 1) }), dialog =>
+			CloseEachDialog(() => click.Invoke(resl, new object[] { resl.DataGridView1, new DataGridViewCellEventArgs(resl.sho.Index, 1) }), dialog =>
 			{
 				Chart chart = (Chart)dialog;
 				title = chart.Text;
@@ -116,7 +116,7 @@ namespace Biorhythm_Group.Tests
 			Assert.Contains("Sara", title);
 			Assert.Equal(new[] { true, true, true }, drawn);
 
-			CloseEachDialog(() => click.Invoke(resl, new object[] { resl.DataGridView1, new DataGridViewCellEventArgs(8, 0) }), dialog => title = dialog.Text);
+			CloseEachDialog(() => click.Invoke(resl, new object[] { resl.DataGridView1, new DataGridViewCellEventArgs(resl.sho.Index, 0) }), dialog => title = dialog.Text);
 			Assert.Contains("Ali", title);
 		}
 	}
