@@ -705,8 +705,9 @@ namespace Biorhythm_Group
 			for (int pageNo = printPageIndex; pageNo <= pages.Count - 1; pageNo++)
 			{
 				Rectangle cell;
+				int lastCol = Math.Min(pages[pageNo].startCol + pages[pageNo].columns - 1, DataGridView1.Columns.Count - 2);
 				y = titleRect.Bottom;
-				for (int col = Math.Min(pages[pageNo].startCol + pages[pageNo].columns - 1, DataGridView1.Columns.Count - 2); col >= pages[pageNo].startCol; col--)
+				for (int col = lastCol; col >= pages[pageNo].startCol; col--)
 				{
 					int width = col == 0 ? nameWidth : dayWidth;
 					cell = new Rectangle(x, y, width, DataGridView1.ColumnHeadersHeight);
@@ -719,7 +720,7 @@ namespace Biorhythm_Group
 				for (int row = pages[pageNo].startRow; row < pages[pageNo].startRow + pages[pageNo].rows; row++)
 				{
 					x = 50;
-					for (int col = Math.Min(pages[pageNo].startCol + pages[pageNo].columns - 1, DataGridView1.Columns.Count - 2); col >= pages[pageNo].startCol; col--)
+					for (int col = lastCol; col >= pages[pageNo].startCol; col--)
 					{
 						int width = col == 0 ? nameWidth : dayWidth;
 						cell = new Rectangle(x, y, width, DataGridView1.Rows[row].Height);
